@@ -666,6 +666,16 @@ namespace TeknikServis
 
             frm_ust_menu newMDIChild = new frm_ust_menu();
             newMDIChild.MdiParent = this;
+            newMDIChild.button1.Click += new System.EventHandler(this.button1_Click);
+            newMDIChild.button2.Click += new System.EventHandler(this.button2_Click);
+            newMDIChild.button3.Click += new System.EventHandler(this.button3_Click);
+            newMDIChild.button4.Click += new System.EventHandler(this.button4_Click);
+            newMDIChild.button5.Click += new System.EventHandler(this.button5_Click);
+            newMDIChild.button6.Click += new System.EventHandler(this.button6_Click);
+            newMDIChild.button7.Click += new System.EventHandler(this.button7_Click);
+            newMDIChild.button8.Click += new System.EventHandler(this.button8_Click);
+            newMDIChild.button9.Click += new System.EventHandler(this.button9_Click);
+            newMDIChild.button10.Click += new System.EventHandler(this.button10_Click);
             // Display the new form.
             newMDIChild.Show();
         }
