@@ -1,12 +1,12 @@
-using System.Windows.Forms;
-
 namespace TeknikServis
 {
-    public class frm_marka_tanimi : Form
+    public class frm_marka_tanimi : frm_tanim_islemleri
     {
-        public frm_marka_tanimi()
+        public frm_marka_tanimi() : base("markalar", "marka_id")
         {
             this.Name = "frm_marka_tanimi";
+            this.Text = "Marka Tanımları";
+            alan_ekle("marka_adi", "Marka Adı");
         }
     }
 }

@@ -1,12 +1,14 @@
-using System.Windows.Forms;
-
 namespace TeknikServis
 {
-    public class frm_musteri_islemleri : Form
+    public class frm_musteri_islemleri : frm_tanim_islemleri
     {
-        public frm_musteri_islemleri()
+        public frm_musteri_islemleri() : base("musteriler", "musteri_id")
         {
             this.Name = "frm_musteri_islemleri";
+            this.Text = "Müşteri Tanımları";
+            alan_ekle("adi_soyadi", "Adı Soyadı");
+            alan_ekle("telefon", "Telefon");
+            alan_ekle("adres", "Adres");
         }
     }
 }

@@ -1,12 +1,12 @@
-using System.Windows.Forms;
-
 namespace TeknikServis
 {
-    public class frm_urun_islemleri : Form
+    public class frm_urun_islemleri : frm_tanim_islemleri
     {
-        public frm_urun_islemleri()
+        public frm_urun_islemleri() : base("urunler", "urun_id")
         {
             this.Name = "frm_urun_islemleri";
+            this.Text = "Ürün Tanımları";
+            alan_ekle("urun_adi", "Ürün Adı");
         }
     }
 }

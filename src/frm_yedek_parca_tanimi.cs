@@ -1,12 +1,13 @@
-using System.Windows.Forms;
-
 namespace TeknikServis
 {
-    public class frm_yedek_parca_tanimi : Form
+    public class frm_yedek_parca_tanimi : frm_tanim_islemleri
     {
-        public frm_yedek_parca_tanimi()
+        public frm_yedek_parca_tanimi() : base("yedek_parcalar", "yedek_parca_id")
         {
             this.Name = "frm_yedek_parca_tanimi";
+            this.Text = "Yedek Parça Tanımları";
+            alan_ekle("parca_adi", "Parça Adı");
+            alan_ekle("fiyat", "Fiyat", sayi: true);
         }
     }
 }
