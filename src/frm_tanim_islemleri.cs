@@ -128,6 +128,12 @@ namespace TeknikServis
             return false;
         }
 
+        // Chooses a row after a write, so that the boxes show the row just written.
+        private void sec(int sira)
+        {
+            if (sira >= 0 && sira < dataGridView1.Rows.Count) dataGridView1.CurrentCell = dataGridView1.Rows[sira].Cells[alanlar[0]];
+        }
+
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
             if (dataGridView1.CurrentRow == null) return;
@@ -143,13 +149,16 @@ namespace TeknikServis
         {
             if (!ad_yazili()) return;
             yaz("insert into " + tablo + " (" + string.Join(", ", alanlar) + ") values (" + string.Join(", ", alanlar.Select(a => "?")) + ")", kutu_degerleri());
+            sec(dataGridView1.Rows.Count - 1);
         }
 
         private void btn_guncelle_Click(object sender, EventArgs e)
         {
             if (dataGridView1.CurrentRow == null || !ad_yazili()) return;
+            int sira = dataGridView1.CurrentRow.Index;
             yaz("update " + tablo + " set " + string.Join(" = ?, ", alanlar) + " = ? where " + id_alani + " = ?",
                 kutu_degerleri().Concat(new[] { dataGridView1.CurrentRow.Cells[id_alani].Value }).ToArray());
+            sec(sira);
         }
 
         private void btn_sil_Click(object sender, EventArgs e)
