@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace TeknikServis
 {
@@ -23,33 +22,19 @@ namespace TeknikServis
 
         private void frm_ayarlar_Load(object sender, EventArgs e)
         {
-            OleDbConnection baglanti = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + frm_anamenu.program_veritabani + ";");
-            baglanti.Open();
-            OleDbCommand komut = new OleDbCommand("select * from ayarlar", baglanti);
-            OleDbDataReader oku = komut.ExecuteReader();
-            oku.Read();
+            System.Data.DataRow oku = fonksiyonlar.tablo_oku("select * from ayarlar").Rows[0];
             chk_otomatik_yedekleme.Checked = oku["yedekleme_sec_sayi"].ToString() == "0";
             txt_yedekleme_konum.Text = oku["otomatik_yedekleme_konum"].ToString();
             txt_antet_satir1.Text = oku["antet_satir1"].ToString();
             txt_antet_satir2.Text = oku["antet_satir2"].ToString();
             txt_antet_satir3.Text = oku["antet_satir3"].ToString();
             txt_antet_satir4.Text = oku["antet_satir4"].ToString();
-            baglanti.Close();
         }
 
         private void btn_kaydet_Click(object sender, EventArgs e)
         {
-            OleDbConnection baglanti = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + frm_anamenu.program_veritabani + ";");
-            baglanti.Open();
-            OleDbCommand komut = new OleDbCommand("UPDATE ayarlar SET yedekleme_sec_sayi=?, otomatik_yedekleme_konum=?, antet_satir1=?, antet_satir2=?, antet_satir3=?, antet_satir4=?", baglanti);
-            komut.Parameters.AddWithValue("?", chk_otomatik_yedekleme.Checked ? "0" : "1");
-            komut.Parameters.AddWithValue("?", txt_yedekleme_konum.Text);
-            komut.Parameters.AddWithValue("?", txt_antet_satir1.Text);
-            komut.Parameters.AddWithValue("?", txt_antet_satir2.Text);
-            komut.Parameters.AddWithValue("?", txt_antet_satir3.Text);
-            komut.Parameters.AddWithValue("?", txt_antet_satir4.Text);
-            komut.ExecuteNonQuery();
-            baglanti.Close();
+            fonksiyonlar.calistir("UPDATE ayarlar SET yedekleme_sec_sayi=?, otomatik_yedekleme_konum=?, antet_satir1=?, antet_satir2=?, antet_satir3=?, antet_satir4=?",
+                chk_otomatik_yedekleme.Checked ? "0" : "1", txt_yedekleme_konum.Text, txt_antet_satir1.Text, txt_antet_satir2.Text, txt_antet_satir3.Text, txt_antet_satir4.Text);
 
             fonksiyonlar.antet_satir1 = txt_antet_satir1.Text;
             fonksiyonlar.antet_satir2 = txt_antet_satir2.Text;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace TeknikServis
 {
@@ -20,14 +19,7 @@ namespace TeknikServis
         // The program password of ayarlar, "" when none is set.
         public static string sifre_oku()
         {
-            OleDbConnection baglanti = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + frm_anamenu.program_veritabani + ";");
-            baglanti.Open();
-            OleDbCommand komut = new OleDbCommand("select sifre from ayarlar", baglanti);
-            OleDbDataReader oku = komut.ExecuteReader();
-            oku.Read();
-            string sifre = oku["sifre"].ToString();
-            baglanti.Close();
-            return sifre;
+            return fonksiyonlar.tablo_oku("select sifre from ayarlar").Rows[0]["sifre"].ToString();
         }
 
         private void btn_giris_Click(object sender, EventArgs e)

@@ -10,11 +10,9 @@ namespace TeknikServis
         private DateTimePicker dtp_tarih;
         private TextBox txt_aciklama;
 
-        public frm_hatirlatmalar_listele()
+        public frm_hatirlatmalar_listele() : base("hatirlatmalar", "hatirlatma_id")
         {
             InitializeComponent();
-            tablo = "hatirlatmalar";
-            id_alani = "hatirlatma_id";
             siralama = "tarih";
             sablon = "hatirlatmalar_kisi_tekil_yaz.fr3";
         }
@@ -29,10 +27,10 @@ namespace TeknikServis
             this.cmb_personel.Name = "cmb_personel";
             this.dtp_tarih.Name = "dtp_tarih";
             this.txt_aciklama.Name = "txt_aciklama";
-            alan_ekle("Müşteri", "musteri", this.cmb_musteri);
-            alan_ekle("Personel", "personel", this.cmb_personel);
-            alan_ekle("Tarih", "tarih", this.dtp_tarih);
-            alan_ekle("Açıklama", "aciklama", this.txt_aciklama);
+            alan_ekle("musteri", "Müşteri", this.cmb_musteri);
+            alan_ekle("personel", "Personel", this.cmb_personel);
+            alan_ekle("tarih", "Tarih", this.dtp_tarih);
+            alan_ekle("aciklama", "Açıklama", this.txt_aciklama);
             this.btn_guncelle.Visible = false;
             this.Name = "frm_hatirlatmalar_listele";
             this.Text = "Yerinde Servis";
@@ -41,8 +39,8 @@ namespace TeknikServis
 
         private void frm_hatirlatmalar_listele_Load(object sender, EventArgs e)
         {
-            liste_doldur(cmb_musteri, "select adi_soyadi from musteriler order by adi_soyadi");
-            liste_doldur(cmb_personel, "select adi_soyadi from personel order by adi_soyadi");
+            fonksiyonlar.liste_doldur(cmb_musteri, "select adi_soyadi from musteriler order by adi_soyadi");
+            fonksiyonlar.liste_doldur(cmb_personel, "select adi_soyadi from personel order by adi_soyadi");
         }
     }
 }

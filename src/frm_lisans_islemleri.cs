@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using Sunmast.Hardware;
 
 namespace TeknikServis
@@ -38,15 +37,7 @@ namespace TeknikServis
                 return;
             }
 
-            OleDbConnection baglanti = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + frm_anamenu.program_veritabani + ";");
-            baglanti.Open();
-            OleDbCommand komut = new OleDbCommand();
-            komut.Connection = baglanti;
-            komut.CommandText = "UPDATE ak_tablo SET ak=?";
-            komut.Parameters.AddWithValue("?", aktivasyon_kodu + "-ATS");
-            komut.ExecuteNonQuery();
-            baglanti.Close();
-
+            fonksiyonlar.calistir("UPDATE ak_tablo SET ak=?", aktivasyon_kodu + "-ATS");
             Sunmast.Hardware.globaldegerler.aktivasyon_dogrulanmis = "1";
             MessageBox.Show("Ürün lisanslandı.");
             this.Close();

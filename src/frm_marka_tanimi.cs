@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_marka_tanimi : frm_tanim_islemleri
+    public class frm_marka_tanimi : frm_kayit_formu
     {
         public frm_marka_tanimi() : base("markalar", "marka_id")
         {

@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_musteri_islemleri : frm_tanim_islemleri
+    public class frm_musteri_islemleri : frm_kayit_formu
     {
         public frm_musteri_islemleri() : base("musteriler", "musteri_id")
         {

@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_personel_islemleri : frm_tanim_islemleri
+    public class frm_personel_islemleri : frm_kayit_formu
     {
         public frm_personel_islemleri() : base("personel", "personel_id")
         {

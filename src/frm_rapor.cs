@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace TeknikServis
@@ -95,19 +94,8 @@ namespace TeknikServis
             dtp_baslangic.Visible = dtp_bitis.Visible = tarihli;
             btn_yazdir.Visible = sablon != null;
             lbl_toplam.Visible = toplam_sutunu != null;
-            if (secim_sorgusu != null)
-                foreach (DataRow satir in tablo(secim_sorgusu).Rows) cmb_secim.Items.Add(satir[0]);
+            if (secim_sorgusu != null) fonksiyonlar.liste_doldur(cmb_secim, secim_sorgusu);
             else if (!tarihli) listele();
-        }
-
-        DataTable tablo(string sql, params object[] degerler)
-        {
-            OleDbConnection baglanti = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + frm_anamenu.program_veritabani + ";");
-            OleDbCommand komut = new OleDbCommand(sql, baglanti);
-            foreach (object deger in degerler) komut.Parameters.AddWithValue("?", deger);
-            DataTable sonuc = new DataTable();
-            new OleDbDataAdapter(komut).Fill(sonuc);
-            return sonuc;
         }
 
         bool secildi()
@@ -120,9 +108,9 @@ namespace TeknikServis
         void listele()
         {
             DataTable sonuc;
-            if (tarihli) sonuc = tablo(sorgu, dtp_baslangic.Value.Date, dtp_bitis.Value.Date.AddDays(1));
-            else if (secim_sorgusu != null) sonuc = tablo(sorgu, cmb_secim.Text);
-            else sonuc = tablo(sorgu);
+            if (tarihli) sonuc = fonksiyonlar.tablo_oku(sorgu, dtp_baslangic.Value.Date, dtp_bitis.Value.Date.AddDays(1));
+            else if (secim_sorgusu != null) sonuc = fonksiyonlar.tablo_oku(sorgu, cmb_secim.Text);
+            else sonuc = fonksiyonlar.tablo_oku(sorgu);
             dataGridView1.DataSource = sonuc;
             if (toplam_sutunu == null) return;
             object toplam = sonuc.Compute("sum([" + toplam_sutunu + "])", "");

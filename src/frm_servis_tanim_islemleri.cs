@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_servis_tanim_islemleri : frm_tanim_islemleri
+    public class frm_servis_tanim_islemleri : frm_kayit_formu
     {
         public frm_servis_tanim_islemleri() : base("servis_tanimlari", "servis_tanim_id")
         {

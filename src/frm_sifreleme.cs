@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace TeknikServis
 {
@@ -32,12 +31,7 @@ namespace TeknikServis
                 return;
             }
 
-            OleDbConnection baglanti = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + frm_anamenu.program_veritabani + ";");
-            baglanti.Open();
-            OleDbCommand komut = new OleDbCommand("UPDATE ayarlar SET sifre=?", baglanti);
-            komut.Parameters.AddWithValue("?", txt_yeni_sifre.Text);
-            komut.ExecuteNonQuery();
-            baglanti.Close();
+            fonksiyonlar.calistir("UPDATE ayarlar SET sifre=?", txt_yeni_sifre.Text);
 
             MessageBox.Show(txt_yeni_sifre.Text == "" ? "Şifre kaldırıldı." : "Şifre kaydedildi.");
             this.Close();

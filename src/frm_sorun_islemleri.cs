@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_sorun_islemleri : frm_tanim_islemleri
+    public class frm_sorun_islemleri : frm_kayit_formu
     {
         public frm_sorun_islemleri() : base("sorunlar", "sorun_id")
         {

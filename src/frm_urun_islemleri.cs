@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_urun_islemleri : frm_tanim_islemleri
+    public class frm_urun_islemleri : frm_kayit_formu
     {
         public frm_urun_islemleri() : base("urunler", "urun_id")
         {

@@ -1,6 +1,6 @@
 namespace TeknikServis
 {
-    public class frm_yedek_parca_tanimi : frm_tanim_islemleri
+    public class frm_yedek_parca_tanimi : frm_kayit_formu
     {
         public frm_yedek_parca_tanimi() : base("yedek_parcalar", "yedek_parca_id")
         {

@@ -31,12 +31,7 @@ namespace TeknikServis
                 return;
             }
 
-            String isim_saat = DateTime.Now.ToString("u");
-            isim_saat = isim_saat.Replace(":", "");
-            isim_saat = isim_saat.Replace("Z", "");
-            isim_saat = isim_saat.Replace(" ", "");
-            isim_saat = isim_saat.Replace("-", "");
-            string yedek = Path.Combine(txt_konum.Text, "teknikservis_yedek_" + isim_saat + ".bvs");
+            string yedek = Path.Combine(txt_konum.Text, "teknikservis_yedek_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".bvs");
 
             File.Copy(frm_anamenu.program_veritabani, yedek);
             MessageBox.Show("Yedek alındı: " + yedek);

@@ -7,7 +7,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    internal class OleDbConnection : IDisposable
+    internal class OleDbConnection
     {
         internal SqliteConnection sqlite;
 
@@ -25,7 +25,6 @@ namespace System.Data.OleDb
 
         public void Open() { sqlite.Open(); }
         public void Close() { sqlite.Close(); }
-        public void Dispose() { sqlite.Dispose(); }
     }
 
     internal class OleDbParameterCollection
@@ -99,7 +98,5 @@ namespace System.Data.OleDb
         public bool HasRows { get { return satirlar.Rows.Count > 0; } }
         public bool Read() { return ++sira < satirlar.Rows.Count; }
         public object this[string sutun] { get { return satirlar.Rows[sira][sutun]; } }
-        public object this[int sutun] { get { return satirlar.Rows[sira][sutun]; } }
-        public void Close() { }
     }
 }

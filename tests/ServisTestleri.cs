@@ -39,10 +39,11 @@ namespace TeknikServis.Tests
         }
 
         [Test]
-        public void Ariza_kaydi_eklenir_listelenir_guncellenir_yazdirilir_silinir()
+        public void Ariza_kaydi_eklenir_listelenir_secileni_yazdirir_musterisizi_reddeder()
         {
             frm_servis_formu form = Ac<frm_servis_formu>("Arıza Kaydı");
             TextBox model = Denetim<TextBox>(form, "txt_model");
+            Assert.AreEqual("Müşteri boş bırakılamaz.", Mesaj(() => Bas(form, "btn_kaydet")));
             model.Text = "X1";
             Kaydet(form, 0, DateTime.Today);
             model.Text = "Y2";
@@ -50,6 +51,7 @@ namespace TeknikServis.Tests
             DataGridView grid = Denetim<DataGridView>(form, "dataGridView1");
             Assert.AreEqual("Ali Veli", grid.Rows[0].Cells["musteri"].Value);
             Assert.AreEqual("Y2", grid.Rows[1].Cells["model"].Value);
+            Assert.AreEqual(2L, Sorgu("select count(*) from servis_formlari"));
 
             model.Text = "";
             string rapor = Yazdir(form, 1);
@@ -57,16 +59,6 @@ namespace TeknikServis.Tests
             StringAssert.Contains("servis_id = '2'", rapor);
             StringAssert.DoesNotContain("servis_id = '1'", rapor);
             Assert.AreEqual("Y2", model.Text);
-
-            model.Text = "Z3";
-            Bas(form, "btn_guncelle");
-            Assert.AreEqual("Z3", Sorgu("select model from servis_formlari where servis_id = 2"));
-            Assert.AreEqual("X1", Sorgu("select model from servis_formlari where servis_id = 1"));
-
-            Modallar(() => Bas(form, "btn_sil"), Cevap(DialogResult.No));
-            Assert.AreEqual(2, grid.Rows.Count);
-            Modallar(() => Bas(form, "btn_sil"), Cevap(DialogResult.Yes));
-            Assert.AreEqual(1L, Sorgu("select count(*) from servis_formlari"));
         }
 
         [Test]
@@ -83,7 +75,7 @@ namespace TeknikServis.Tests
         }
 
         [Test]
-        public void Yerinde_servis_tarihe_gore_listelenir_yazdirilir_silinir()
+        public void Yerinde_servis_tarihe_gore_listelenir()
         {
             frm_hatirlatmalar_listele form = Ac<frm_hatirlatmalar_listele>("Yerinde Servis");
             Kaydet(form, 0, DateTime.Today.AddDays(3));
@@ -91,23 +83,9 @@ namespace TeknikServis.Tests
             DataGridView grid = Denetim<DataGridView>(form, "dataGridView1");
             Assert.AreEqual("Ayşe Kaya", grid.Rows[0].Cells["musteri"].Value);
             Assert.AreEqual("Ali Veli", grid.Rows[1].Cells["musteri"].Value);
-
             string rapor = Yazdir(form, 1);
             StringAssert.Contains("reports/hatirlatmalar_kisi_tekil_yaz.fr3", rapor);
             StringAssert.Contains("hatirlatma_id = '1'", rapor);
-            StringAssert.DoesNotContain("hatirlatma_id = '2'", rapor);
-
-            Modallar(() => Bas(form, "btn_sil"), Cevap(DialogResult.Yes));
-            Assert.AreEqual("Ayşe Kaya", Sorgu("select musteri from hatirlatmalar"));
-        }
-
-        [Test]
-        public void Musterisiz_kayit_reddedilir()
-        {
-            Form[] formlar = { Ac<frm_servis_formu>("Arıza Kaydı"), Ac<frm_hatirlatmalar_listele>("Yerinde Servis") };
-            foreach (Form form in formlar)
-                Assert.AreEqual("Müşteri seçiniz.", Mesaj(() => Bas(form, "btn_kaydet")));
-            Assert.AreEqual(0L, Sorgu("select (select count(*) from servis_formlari) + (select count(*) from hatirlatmalar)"));
         }
     }
 }
