@@ -123,7 +123,7 @@ namespace TeknikServis
             }
             else if (diagResult == DialogResult.No) 
             { 
-               
+                label1.Text = "0";
             }
         }
 
@@ -491,6 +491,7 @@ namespace TeknikServis
                     }
                 }
             }
+            baglanti909.Close();
 
                 this.kontrol_asamasi();
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Mono.Unix;
 using NUnit.Framework;
 using Sunmast.Hardware;
 
@@ -31,6 +32,8 @@ namespace TeknikServis.Tests
             Assert.AreEqual("0", globaldegerler.aktivasyon_dogrulanmis);
             Assert.AreEqual("1", File.ReadAllText(sayac).Trim());
             Assert.AreSame(ana, Acik<frm_ust_menu>().MdiParent);
+            // no connection to the database stays open after the start
+            Assert.IsFalse(new DirectoryInfo("/proc/self/fd").GetFiles().Any(f => new UnixSymbolicLinkInfo(f.FullName).ContentsPath == veritabani));
         }
 
         [Test]
@@ -148,6 +151,7 @@ namespace TeknikServis.Tests
         public void Kapatma_onay_sorar()
         {
             AnaMenuAc();
+            Modallar(() => Tikla("Program Bilgisi", "Programı Kapat"), Cevap(DialogResult.No));
             Modallar(() => ana.Close(), Cevap(DialogResult.No));
             Assert.IsTrue(ana.Visible);
             Modallar(() => Tikla("Program Bilgisi", "Programı Kapat"), Cevap(DialogResult.Yes));
