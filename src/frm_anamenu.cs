@@ -21,11 +21,11 @@ namespace TeknikServis
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel;
-        private System.Windows.Forms.ToolStripMenuItem fileMenu;
-        private System.Windows.Forms.ToolStripMenuItem newToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem programBilgisiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem hakkındaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem lisansİşlemleriToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem editMenu;
+        private System.Windows.Forms.ToolStripMenuItem ayarlarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sifrelemeToolStripMenuItem;
         private System.Windows.Forms.ToolTip toolTip;
         private System.Windows.Forms.ToolStripMenuItem yedeklemeToolStripMenuItem;
@@ -34,14 +34,14 @@ namespace TeknikServis
         private System.Windows.Forms.ToolStripMenuItem personelServisİstatistiğiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem personelServisRaporuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem müşteriRaporlarıToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem müşteriServisİstatistiğiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem müşteriServisRaporuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem servisRaporlarıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem servisSorunlarRaporuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tanımlarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem personelTanımlarıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem müşteriTanımlarıToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ürünTanımlToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ürünTanımlarıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sorunTanımlarıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem servisTanımlarıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem yedekParçaTanımlarıToolStripMenuItem;
@@ -51,15 +51,15 @@ namespace TeknikServis
         private System.Windows.Forms.ToolStripMenuItem servisFormuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem hatırlatmalarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem yedekAlToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem yedekToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yedektenGeriYükleToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem yazdırmaAyarlarıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem personelRaporlarıToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem personelServisİstatistiğiToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem personelServisRaporuToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem müşteriRaporlarıToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem müşteriServisİstatistiğiToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem müşToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem müşteriServisİstatistiğiToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem müşteriServisRaporuToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem yardımToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem valdavioOnlineToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem servisFormuToolStripMenuItem1;
@@ -77,7 +77,7 @@ namespace TeknikServis
 
         #region Event Methods
 
-        private void ShowNewForm(object sender, EventArgs e)
+        private void hakkındaToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
             frm_hakkinda newMDIChild = new frm_hakkinda();
@@ -85,7 +85,7 @@ namespace TeknikServis
             newMDIChild.Show();
         }
 
-        private void OpenFile(object sender, EventArgs e)
+        private void lisansİşlemleriToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (Sunmast.Hardware.globaldegerler.aktivasyon_dogrulanmis == "1")
             {
@@ -137,7 +137,7 @@ namespace TeknikServis
 
         }
 
-        private void PasteToolStripMenuItem_Click(object sender, EventArgs e)
+        private void sifrelemeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frm_sifreleme newMDIChild = new frm_sifreleme();
             newMDIChild.MdiParent = this;
@@ -705,7 +705,7 @@ namespace TeknikServis
             newMDIChild.Show();
         }
 
-        private void ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void müşteriServisİstatistiğiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frm_musteri_servis_istatistik newMDIChild = new frm_musteri_servis_istatistik();
             newMDIChild.MdiParent = this;
@@ -737,7 +737,7 @@ namespace TeknikServis
             newMDIChild.Show();
         }
 
-        private void ürünTanımlToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ürünTanımlarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frm_urun_islemleri newMDIChild = new frm_urun_islemleri();
             newMDIChild.MdiParent = this;
@@ -822,7 +822,7 @@ namespace TeknikServis
 
         }
 
-        private void yedekToolStripMenuItem_Click(object sender, EventArgs e)
+        private void yedektenGeriYükleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frm_yedekten_geri_yukle newMDIChild = new frm_yedekten_geri_yukle();
             newMDIChild.MdiParent = this;
@@ -855,7 +855,7 @@ namespace TeknikServis
 
         }
 
-        private void müşteriServisİstatistiğiToolStripMenuItem_Click(object sender, EventArgs e)
+        private void müşteriServisİstatistiğiToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             FastReport.TfrxReportClass Rapor = new FastReport.TfrxReportClass();
             Rapor.Resources.LoadLanguageResourcesFromFile(Application.StartupPath + "/reports/Turkish.frc");
@@ -867,7 +867,7 @@ namespace TeknikServis
             Rapor.DesignReport();
         }
 
-        private void müşToolStripMenuItem_Click(object sender, EventArgs e)
+        private void müşteriServisRaporuToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             FastReport.TfrxReportClass Rapor = new FastReport.TfrxReportClass();
             Rapor.Resources.LoadLanguageResourcesFromFile(Application.StartupPath + "/reports/Turkish.frc");
@@ -992,7 +992,7 @@ namespace TeknikServis
             this.tanımlarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.personelTanımlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.müşteriTanımlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ürünTanımlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ürünTanımlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sorunTanımlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.servisTanımlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yedekParçaTanımlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1002,36 +1002,36 @@ namespace TeknikServis
             this.personelServisİstatistiğiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.personelServisRaporuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.müşteriRaporlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.müşteriServisİstatistiğiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.müşteriServisRaporuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.servisRaporlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.servisSorunlarRaporuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.servisHesapRaporuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.servisBilgiRaporuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.editMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.ayarlarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sifrelemeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.yedeklemeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yedekAlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.yedekToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yedektenGeriYükleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.yazdırmaAyarlarıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.personelRaporlarıToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.personelServisİstatistiğiToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.personelServisRaporuToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.müşteriRaporlarıToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.müşteriServisİstatistiğiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.müşToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.müşteriServisİstatistiğiToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.müşteriServisRaporuToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.servisFormuToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.servisBilgiRaporuToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.yerindeServisFormuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.seçeneklerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.programBilgisiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yardımToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.valdavioOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hakkındaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lisansİşlemleriToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
@@ -1047,8 +1047,8 @@ namespace TeknikServis
                     this.servisİşlemleriToolStripMenuItem,
                     this.tanımlarToolStripMenuItem,
                     this.raporlarToolStripMenuItem,
-                    this.editMenu,
-                    this.fileMenu});
+                    this.ayarlarToolStripMenuItem,
+                    this.programBilgisiToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1130, 24);
@@ -1083,7 +1083,7 @@ namespace TeknikServis
             this.tanımlarToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     this.personelTanımlarıToolStripMenuItem,
                     this.müşteriTanımlarıToolStripMenuItem,
-                    this.ürünTanımlToolStripMenuItem,
+                    this.ürünTanımlarıToolStripMenuItem,
                     this.sorunTanımlarıToolStripMenuItem,
                     this.servisTanımlarıToolStripMenuItem,
                     this.yedekParçaTanımlarıToolStripMenuItem,
@@ -1106,12 +1106,12 @@ namespace TeknikServis
             this.müşteriTanımlarıToolStripMenuItem.Text = "Müşteri Tanımları";
             this.müşteriTanımlarıToolStripMenuItem.Click += new System.EventHandler(this.müşteriTanımlarıToolStripMenuItem_Click);
             // 
-            // ürünTanımlToolStripMenuItem
+            // ürünTanımlarıToolStripMenuItem
             // 
-            this.ürünTanımlToolStripMenuItem.Name = "ürünTanımlToolStripMenuItem";
-            this.ürünTanımlToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
-            this.ürünTanımlToolStripMenuItem.Text = "Ürün Tanımları";
-            this.ürünTanımlToolStripMenuItem.Click += new System.EventHandler(this.ürünTanımlToolStripMenuItem_Click);
+            this.ürünTanımlarıToolStripMenuItem.Name = "ürünTanımlarıToolStripMenuItem";
+            this.ürünTanımlarıToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
+            this.ürünTanımlarıToolStripMenuItem.Text = "Ürün Tanımları";
+            this.ürünTanımlarıToolStripMenuItem.Click += new System.EventHandler(this.ürünTanımlarıToolStripMenuItem_Click);
             // 
             // sorunTanımlarıToolStripMenuItem
             // 
@@ -1179,18 +1179,18 @@ namespace TeknikServis
             // müşteriRaporlarıToolStripMenuItem
             // 
             this.müşteriRaporlarıToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                    this.ToolStripMenuItem,
+                    this.müşteriServisİstatistiğiToolStripMenuItem,
                     this.müşteriServisRaporuToolStripMenuItem});
             this.müşteriRaporlarıToolStripMenuItem.Name = "müşteriRaporlarıToolStripMenuItem";
             this.müşteriRaporlarıToolStripMenuItem.Size = new System.Drawing.Size(174, 22);
             this.müşteriRaporlarıToolStripMenuItem.Text = "Müşteri Raporları";
             // 
-            // ToolStripMenuItem
+            // müşteriServisİstatistiğiToolStripMenuItem
             // 
-            this.ToolStripMenuItem.Name = "ToolStripMenuItem";
-            this.ToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.ToolStripMenuItem.Text = "Müşteri Servis İstatistiği";
-            this.ToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.müşteriServisİstatistiğiToolStripMenuItem.Name = "müşteriServisİstatistiğiToolStripMenuItem";
+            this.müşteriServisİstatistiğiToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
+            this.müşteriServisİstatistiğiToolStripMenuItem.Text = "Müşteri Servis İstatistiği";
+            this.müşteriServisİstatistiğiToolStripMenuItem.Click += new System.EventHandler(this.müşteriServisİstatistiğiToolStripMenuItem_Click);
             // 
             // müşteriServisRaporuToolStripMenuItem
             // 
@@ -1228,9 +1228,9 @@ namespace TeknikServis
             this.servisBilgiRaporuToolStripMenuItem.Text = "Arıza Bilgi Raporu";
             this.servisBilgiRaporuToolStripMenuItem.Click += new System.EventHandler(this.servisBilgiRaporuToolStripMenuItem_Click);
             // 
-            // editMenu
+            // ayarlarToolStripMenuItem
             // 
-            this.editMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ayarlarToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     this.sifrelemeToolStripMenuItem,
                     this.toolStripSeparator6,
                     this.yedeklemeToolStripMenuItem,
@@ -1238,9 +1238,9 @@ namespace TeknikServis
                     this.yazdırmaAyarlarıToolStripMenuItem,
                     this.toolStripSeparator7,
                     this.seçeneklerToolStripMenuItem});
-            this.editMenu.Name = "editMenu";
-            this.editMenu.Size = new System.Drawing.Size(54, 20);
-            this.editMenu.Text = "&Ayarlar";
+            this.ayarlarToolStripMenuItem.Name = "ayarlarToolStripMenuItem";
+            this.ayarlarToolStripMenuItem.Size = new System.Drawing.Size(54, 20);
+            this.ayarlarToolStripMenuItem.Text = "&Ayarlar";
             // 
             // sifrelemeToolStripMenuItem
             // 
@@ -1249,7 +1249,7 @@ namespace TeknikServis
             this.sifrelemeToolStripMenuItem.Name = "sifrelemeToolStripMenuItem";
             this.sifrelemeToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.sifrelemeToolStripMenuItem.Text = "Şifreleme";
-            this.sifrelemeToolStripMenuItem.Click += new System.EventHandler(this.PasteToolStripMenuItem_Click);
+            this.sifrelemeToolStripMenuItem.Click += new System.EventHandler(this.sifrelemeToolStripMenuItem_Click);
             // 
             // toolStripSeparator6
             // 
@@ -1260,7 +1260,7 @@ namespace TeknikServis
             // 
             this.yedeklemeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     this.yedekAlToolStripMenuItem,
-                    this.yedekToolStripMenuItem});
+                    this.yedektenGeriYükleToolStripMenuItem});
             this.yedeklemeToolStripMenuItem.Name = "yedeklemeToolStripMenuItem";
             this.yedeklemeToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.yedeklemeToolStripMenuItem.Text = "Yedekleme";
@@ -1273,12 +1273,12 @@ namespace TeknikServis
             this.yedekAlToolStripMenuItem.Text = "Yedek Al";
             this.yedekAlToolStripMenuItem.Click += new System.EventHandler(this.yedekAlToolStripMenuItem_Click);
             // 
-            // yedekToolStripMenuItem
+            // yedektenGeriYükleToolStripMenuItem
             // 
-            this.yedekToolStripMenuItem.Name = "yedekToolStripMenuItem";
-            this.yedekToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
-            this.yedekToolStripMenuItem.Text = "Yedekten Geri Yükle";
-            this.yedekToolStripMenuItem.Click += new System.EventHandler(this.yedekToolStripMenuItem_Click);
+            this.yedektenGeriYükleToolStripMenuItem.Name = "yedektenGeriYükleToolStripMenuItem";
+            this.yedektenGeriYükleToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.yedektenGeriYükleToolStripMenuItem.Text = "Yedekten Geri Yükle";
+            this.yedektenGeriYükleToolStripMenuItem.Click += new System.EventHandler(this.yedektenGeriYükleToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1323,25 +1323,25 @@ namespace TeknikServis
             // müşteriRaporlarıToolStripMenuItem1
             // 
             this.müşteriRaporlarıToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                    this.müşteriServisİstatistiğiToolStripMenuItem,
-                    this.müşToolStripMenuItem});
+                    this.müşteriServisİstatistiğiToolStripMenuItem1,
+                    this.müşteriServisRaporuToolStripMenuItem1});
             this.müşteriRaporlarıToolStripMenuItem1.Name = "müşteriRaporlarıToolStripMenuItem1";
             this.müşteriRaporlarıToolStripMenuItem1.Size = new System.Drawing.Size(175, 22);
             this.müşteriRaporlarıToolStripMenuItem1.Text = "Müşteri Raporları";
             // 
-            // müşteriServisİstatistiğiToolStripMenuItem
+            // müşteriServisİstatistiğiToolStripMenuItem1
             // 
-            this.müşteriServisİstatistiğiToolStripMenuItem.Name = "müşteriServisİstatistiğiToolStripMenuItem";
-            this.müşteriServisİstatistiğiToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.müşteriServisİstatistiğiToolStripMenuItem.Text = "Müşteri Servis İstatistiği";
-            this.müşteriServisİstatistiğiToolStripMenuItem.Click += new System.EventHandler(this.müşteriServisİstatistiğiToolStripMenuItem_Click);
+            this.müşteriServisİstatistiğiToolStripMenuItem1.Name = "müşteriServisİstatistiğiToolStripMenuItem1";
+            this.müşteriServisİstatistiğiToolStripMenuItem1.Size = new System.Drawing.Size(188, 22);
+            this.müşteriServisİstatistiğiToolStripMenuItem1.Text = "Müşteri Servis İstatistiği";
+            this.müşteriServisİstatistiğiToolStripMenuItem1.Click += new System.EventHandler(this.müşteriServisİstatistiğiToolStripMenuItem1_Click);
             // 
-            // müşToolStripMenuItem
+            // müşteriServisRaporuToolStripMenuItem1
             // 
-            this.müşToolStripMenuItem.Name = "müşToolStripMenuItem";
-            this.müşToolStripMenuItem.Size = new System.Drawing.Size(188, 22);
-            this.müşToolStripMenuItem.Text = "Müşteri Servis Raporu";
-            this.müşToolStripMenuItem.Click += new System.EventHandler(this.müşToolStripMenuItem_Click);
+            this.müşteriServisRaporuToolStripMenuItem1.Name = "müşteriServisRaporuToolStripMenuItem1";
+            this.müşteriServisRaporuToolStripMenuItem1.Size = new System.Drawing.Size(188, 22);
+            this.müşteriServisRaporuToolStripMenuItem1.Text = "Müşteri Servis Raporu";
+            this.müşteriServisRaporuToolStripMenuItem1.Click += new System.EventHandler(this.müşteriServisRaporuToolStripMenuItem1_Click);
             // 
             // servisFormuToolStripMenuItem1
             // 
@@ -1376,17 +1376,17 @@ namespace TeknikServis
             this.seçeneklerToolStripMenuItem.Text = "Seçenekler";
             this.seçeneklerToolStripMenuItem.Click += new System.EventHandler(this.seçeneklerToolStripMenuItem_Click);
             // 
-            // fileMenu
+            // programBilgisiToolStripMenuItem
             // 
-            this.fileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.programBilgisiToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     this.yardımToolStripMenuItem,
-                    this.newToolStripMenuItem,
-                    this.openToolStripMenuItem,
+                    this.hakkındaToolStripMenuItem,
+                    this.lisansİşlemleriToolStripMenuItem,
                     this.exitToolStripMenuItem});
-            this.fileMenu.ImageTransparentColor = System.Drawing.SystemColors.ActiveBorder;
-            this.fileMenu.Name = "fileMenu";
-            this.fileMenu.Size = new System.Drawing.Size(87, 20);
-            this.fileMenu.Text = "&Program Bilgisi";
+            this.programBilgisiToolStripMenuItem.ImageTransparentColor = System.Drawing.SystemColors.ActiveBorder;
+            this.programBilgisiToolStripMenuItem.Name = "programBilgisiToolStripMenuItem";
+            this.programBilgisiToolStripMenuItem.Size = new System.Drawing.Size(87, 20);
+            this.programBilgisiToolStripMenuItem.Text = "&Program Bilgisi";
             // 
             // yardımToolStripMenuItem
             // 
@@ -1403,21 +1403,21 @@ namespace TeknikServis
             this.valdavioOnlineToolStripMenuItem.Text = "Eltatia Website";
             this.valdavioOnlineToolStripMenuItem.Click += new System.EventHandler(this.valdavioOnlineToolStripMenuItem_Click);
             // 
-            // newToolStripMenuItem
+            // hakkındaToolStripMenuItem
             // 
-            this.newToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Black;
-            this.newToolStripMenuItem.Name = "newToolStripMenuItem";
-            this.newToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
-            this.newToolStripMenuItem.Text = "&Hakkında";
-            this.newToolStripMenuItem.Click += new System.EventHandler(this.ShowNewForm);
+            this.hakkındaToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Black;
+            this.hakkındaToolStripMenuItem.Name = "hakkındaToolStripMenuItem";
+            this.hakkındaToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.hakkındaToolStripMenuItem.Text = "&Hakkında";
+            this.hakkındaToolStripMenuItem.Click += new System.EventHandler(this.hakkındaToolStripMenuItem_Click);
             // 
-            // openToolStripMenuItem
+            // lisansİşlemleriToolStripMenuItem
             // 
-            this.openToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Black;
-            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
-            this.openToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
-            this.openToolStripMenuItem.Text = "Lisans İşlemleri";
-            this.openToolStripMenuItem.Click += new System.EventHandler(this.OpenFile);
+            this.lisansİşlemleriToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Black;
+            this.lisansİşlemleriToolStripMenuItem.Name = "lisansİşlemleriToolStripMenuItem";
+            this.lisansİşlemleriToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.lisansİşlemleriToolStripMenuItem.Text = "Lisans İşlemleri";
+            this.lisansİşlemleriToolStripMenuItem.Click += new System.EventHandler(this.lisansİşlemleriToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
