@@ -523,10 +523,10 @@ namespace TeknikServis
                 if (otomatik_yedekleme == "0")
                 {
 
-                    string x3;
-                    string x4;
+                    string son_yedekleme_tarih;
+                    string son_yedekleme_gunu;
 
-                    string x2 = DateTime.Now.ToString("dd/MM/yyyy");
+                    string bugun = DateTime.Now.ToString("dd/MM/yyyy");
 
                     OleDbConnection baglanti94 = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + program_veritabani + ";");
                     baglanti94.Open();
@@ -538,12 +538,12 @@ namespace TeknikServis
                     OleDbDataReader oku94 = komut94.ExecuteReader();
                     oku94.Read();
 
-                    x3 = oku94["son_yedekleme_tarih"].ToString();
+                    son_yedekleme_tarih = oku94["son_yedekleme_tarih"].ToString();
                     baglanti94.Close();
 
-                    x4 = x3.Substring(0, 10);
+                    son_yedekleme_gunu = son_yedekleme_tarih.Substring(0, 10);
 
-                    if (x4 == x2)
+                    if (son_yedekleme_gunu == bugun)
                     {
                         
                         // aynı gün 1 kez başka yedek alınmayacak. 
@@ -554,7 +554,7 @@ namespace TeknikServis
 
 
 
-                        if (x4 != x2)
+                        if (son_yedekleme_gunu != bugun)
                         {
 
                             OleDbConnection baglanti2 = new OleDbConnection("provider=Microsoft.jet.oledb.4.0; data source=" + program_veritabani + ";");
@@ -572,15 +572,14 @@ namespace TeknikServis
                             baglanti2.Close();
 
 
-                            string a = isim.ToString();
-                            string dizinYolu = System.IO.Directory.Exists(a).ToString();
+                            bool klasor_var = System.IO.Directory.Exists(isim);
 
-                            if (dizinYolu == "True")
+                            if (klasor_var)
                             {
 
                                 //----------kopyalanacak veritabanı konum------//---------//
-                                string yeni_veritabani = Application.StartupPath;
-                                yeni_veritabani += "\\DATA\\teknikservis.bvs";
+                                string kopyalanacak_veritabani = Application.StartupPath;
+                                kopyalanacak_veritabani += "\\DATA\\teknikservis.bvs";
                                 ////----------kopyalanacak veritabanı konum------//---------//
 
                                 String isim_saat = DateTime.Now.ToString("u");
@@ -591,7 +590,7 @@ namespace TeknikServis
                                 isim += "\\teknikservis_otomatik_yedek_" + isim_saat + ".bvs";
 
 
-                                System.IO.File.Copy(yeni_veritabani, isim);
+                                System.IO.File.Copy(kopyalanacak_veritabani, isim);
 
                                 kayit_bugunun_tarihi = DateTime.Now.ToString("dd/MM/yyyy");
 
@@ -601,7 +600,7 @@ namespace TeknikServis
                                 OleDbCommand komutp9 = new OleDbCommand();
                                 komutp9.Connection = baglantip9;
                                 komutp9.CommandText = "UPDATE ayarlar SET son_yedekleme_tarih=?";
-                                komutp9.Parameters.AddWithValue("?", x2.ToString());
+                                komutp9.Parameters.AddWithValue("?", bugun);
 
                                 komutp9.ExecuteNonQuery();
                                 baglantip9.Close();
@@ -611,7 +610,7 @@ namespace TeknikServis
                             }
                             else
                             {
-                                if (dizinYolu == "False")
+                                if (!klasor_var)
                                 {
 
                                     string ay_adi = DateTime.Now.ToString("MMMM");
@@ -622,8 +621,8 @@ namespace TeknikServis
                                     System.IO.Directory.CreateDirectory(yol);
 
                                     //----------kopyalanacak veritabanı konum------//---------//
-                                    string yeni_veritabani = Application.StartupPath;
-                                    yeni_veritabani += "\\DATA\\teknikservis.bvs";
+                                    string kopyalanacak_veritabani = Application.StartupPath;
+                                    kopyalanacak_veritabani += "\\DATA\\teknikservis.bvs";
                                     ////----------kopyalanacak veritabanı konum------//---------//
 
                                     String isim_saat = DateTime.Now.ToString("u");
@@ -635,7 +634,7 @@ namespace TeknikServis
 
                                     yol += "\\teknikservis_otomatik_yedek_" + isim_saat + ".bvs";
 
-                                    System.IO.File.Copy(yeni_veritabani, yol);
+                                    System.IO.File.Copy(kopyalanacak_veritabani, yol);
 
 
                                     kayit_bugunun_tarihi = DateTime.Now.ToString("dd/MM/yyyy");
@@ -646,7 +645,7 @@ namespace TeknikServis
                                     OleDbCommand komutp9 = new OleDbCommand();
                                     komutp9.Connection = baglantip9;
                                     komutp9.CommandText = "UPDATE ayarlar SET son_yedekleme_tarih=?";
-                                    komutp9.Parameters.AddWithValue("?", x2.ToString());
+                                    komutp9.Parameters.AddWithValue("?", bugun);
 
                                     komutp9.ExecuteNonQuery();
                                     baglantip9.Close();
